@@ -1,7 +1,7 @@
 // Stand-in for the native meeting SDK, the host that the wrapper runs in, which can't be had here: only what the
 // wrapper's controller functions call. Its objects come from the C++ runtime stand-in's heap, zeroed.
 // A meeting service holds one controller of each kind, made with it; a controller holds the event sink set on it
-// at 0 and, for the video controller, its camera controller at +8.
+// in its first pointer and, for the video controller, its camera controller in its second.
 namespace ZOOMSDK
 {
 	internal unsafe static class SDK
@@ -10,12 +10,12 @@ namespace ZOOMSDK
 
 		internal static IMeetingService* CreateMeetingService()
 		{
-			void** service = (void**)Module1.@new(ControllerKinds * 8);
+			void** service = (void**)Module1.@new((uint)(ControllerKinds * sizeof(void*)));
 			for (int kind = 0; kind < ControllerKinds; kind++)
 			{
-				service[kind] = Module1.@new(16);
+				service[kind] = Module1.@new((uint)(2 * sizeof(void*)));
 			}
-			((void**)GetVideoController((IMeetingService*)service))[1] = Module1.@new(16);
+			((void**)GetVideoController((IMeetingService*)service))[1] = Module1.@new((uint)(2 * sizeof(void*)));
 			return (IMeetingService*)service;
 		}
 
