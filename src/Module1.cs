@@ -7,12 +7,12 @@ internal static partial class Module1
 	[DllImport("libc", EntryPoint = "munmap")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void delete(void* p0, uint p1);
+	internal unsafe static extern void delete(void* p, uint size);
 
 	[DllImport("libc", EntryPoint = "free")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void delete(void* p0);
+	internal unsafe static extern void delete(void* p);
 
 	internal unsafe static void DeallocateStringTypeNode(std.mz* _Al, std.rp* _Ptr)
 	{
@@ -193,7 +193,7 @@ internal static partial class Module1
 		return (std.mw*)tree;
 	}
 
-	internal unsafe static uint UrlTypeAllocatorMaxSize(std.mw* A_0)
+	internal unsafe static uint UrlTypeAllocatorMaxSize(std.mw* _Al)
 	{
 		return 97612893u;
 	}
@@ -203,7 +203,7 @@ internal static partial class Module1
 		return (std.mz*)tree;
 	}
 
-	internal unsafe static uint StringTypeAllocatorMaxSize(std.mz* A_0)
+	internal unsafe static uint StringTypeAllocatorMaxSize(std.mz* _Al)
 	{
 		return 97612893u;
 	}
@@ -213,7 +213,7 @@ internal static partial class Module1
 		return (std.nc*)tree;
 	}
 
-	internal unsafe static uint WStringAllocatorMaxSize(std.nc* A_0)
+	internal unsafe static uint WStringAllocatorMaxSize(std.nc* _Al)
 	{
 		return 67108863u;
 	}
@@ -472,7 +472,7 @@ internal static partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructStringTypeValue(std.mz* __unnamed000, std.sn* _Ptr, std.aqy* source)
+	internal unsafe static void ConstructStringTypeValue(std.mz* _Al, std.sn* _Ptr, std.aqy* source)
 	{
 		*(int*)_Ptr = *(int*)source;
 		flu((std.ee*)((byte*)_Ptr + 4), *(int*)((byte*)source + 4));
@@ -498,7 +498,7 @@ internal static partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructUrlTypeValue(std.mw* __unnamed000, std.sm* _Ptr, std.ara* source)
+	internal unsafe static void ConstructUrlTypeValue(std.mw* _Al, std.sm* _Ptr, std.ara* source)
 	{
 		*(int*)_Ptr = *(int*)source;
 		flu((std.ee*)((byte*)_Ptr + 4), *(int*)((byte*)source + 4));
@@ -565,16 +565,16 @@ internal static partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, c.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, c.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void delete(void* A_0, void* A_1, c.__clr_placement_new_t A_2)
+	internal unsafe static void delete(void* p, void* _Where, c.__clr_placement_new_t tag)
 	{
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, cc.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, cc.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
@@ -603,30 +603,30 @@ internal static partial class Module1
 		return *(int*)((byte*)function + 36) != 0;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, cd.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, cd.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void delete(void* A_0, void* A_1, cd.__clr_placement_new_t A_2)
+	internal unsafe static void delete(void* p, void* _Where, cd.__clr_placement_new_t tag)
 	{
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, u.__clr_placement_new_t __unnamed002)
-	{
-		return _Where;
-	}
-
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, k.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, u.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void delete(void* A_0, void* A_1, k.__clr_placement_new_t A_2)
+	internal unsafe static void* @new(uint size, void* _Where, k.__clr_placement_new_t tag)
+	{
+		return _Where;
+	}
+
+	internal unsafe static void delete(void* p, void* _Where, k.__clr_placement_new_t tag)
 	{
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, ai.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, ai.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
@@ -636,7 +636,7 @@ internal static partial class Module1
 		return *(ZOOMSDK.IAuthService**)((byte*)wrap + 384);
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, aq.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, aq.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
@@ -646,62 +646,62 @@ internal static partial class Module1
 		return *(ZOOMSDK.IMeetingService**)((byte*)wrap + 6040);
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, bq.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, bq.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, ag.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, ag.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, ap.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, ap.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, bu.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, bu.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, cf.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, cf.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, aa.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, aa.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, h.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, h.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, al.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, al.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, v.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, v.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, ax.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, ax.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, bl.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, bl.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, ad.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, ad.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
@@ -728,37 +728,37 @@ internal static partial class Module1
 		return result;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, ar.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, ar.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, an.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, an.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, ao.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, ao.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, ca.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, ca.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, o.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, o.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, l.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, l.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, ak.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, ak.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
@@ -778,22 +778,22 @@ internal static partial class Module1
 		return camera;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, i.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, i.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, af.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, af.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, bk.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, bk.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
 
-	internal unsafe static void* @new(uint __unnamed000, void* _Where, bg.__clr_placement_new_t __unnamed002)
+	internal unsafe static void* @new(uint size, void* _Where, bg.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}
