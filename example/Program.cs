@@ -12,7 +12,7 @@ internal static class Program
 	}
 
 	// a wstring read as the wrapper reads a live-stream item's URL, which stands 4 bytes into the item
-	private unsafe static string Read(std.ee* text)
+	private unsafe static string Read(std.wstring* text)
 	{
 		return new string(Module1.GetLiveStreamUrl((ZOOMSDK.IMeetingLiveStreamItemImpl*)((byte*)text - 4)));
 	}
@@ -35,7 +35,7 @@ internal static class Program
 			bool inserted = !Module1.IsUrlTypeDuplicate(urlTypes, bound, Module1.AsUrlType(source));
 			std.ro* place = inserted ? Module1.ReleaseUrlTypeNodeHolder(urlHolder) : bound;
 			std.are* result = Module1.InitUrlTypeInsertResult((std.are*)Module1.@new(8u), &place, &inserted);
-			Console.WriteLine($"URL type {key}: {Read((std.ee*)((byte*)node + 20))}, inserted {*(bool*)((byte*)result + 4)}");
+			Console.WriteLine($"URL type {key}: {Read((std.wstring*)((byte*)node + 20))}, inserted {*(bool*)((byte*)result + 4)}");
 			Module1.FreeUrlTypeNodeHolder(urlHolder);
 			bound = place;
 		}
@@ -50,14 +50,14 @@ internal static class Program
 		*(int*)((byte*)pair + 4) = Text("Join the meeting");
 		std.sn* value = (std.sn*)(*(byte**)((byte*)stringHolder + 4) + 16);
 		Module1.ConstructStringTypeValue(Module1.GetStringTypeAllocator(stringTypes), value, pair);
-		Console.WriteLine($"string type {*(int*)Module1.StringTypeOfNodeValue(value)}: {Read((std.ee*)((byte*)value + 4))}, max size {Module1.StringTypeMapMaxSize(stringTypes)}");
+		Console.WriteLine($"string type {*(int*)Module1.StringTypeOfNodeValue(value)}: {Read((std.wstring*)((byte*)value + 4))}, max size {Module1.StringTypeMapMaxSize(stringTypes)}");
 		Module1.DisposeStringTypeNodeHolder((std.aro*)stringHolder);
 		std.ix* names = (std.ix*)Module1.@new(8u);
 		Module1.InitHead(names);
 		std.arm* nameHolder = Module1.InitWStringNodeHolder((std.arm*)Module1.@new(8u), Module1.GetWStringAllocator(names));
 		Module1.AllocateWStringNode(nameHolder);
-		std.ee* name = Module1.flu((std.ee*)(*(byte**)((byte*)nameHolder + 4) + 16), Text("Ada"));
-		std.ee* other = Module1.flu((std.ee*)Module1.@new(24u), Text("Grace"));
+		std.wstring* name = Module1.ConstructWString((std.wstring*)(*(byte**)((byte*)nameHolder + 4) + 16), Text("Ada"));
+		std.wstring* other = Module1.ConstructWString((std.wstring*)Module1.@new(24u), Text("Grace"));
 		Console.WriteLine($"wide strings: {Read(name)} before {Read(other)}: {Module1.WStringLess(name, other)}, max size {Module1.WStringSetMaxSize(names)}");
 		Module1.DisposeWStringNodeHolder((std.arp*)nameHolder);
 		try
@@ -73,8 +73,8 @@ internal static class Program
 		foreach ((string url, string description) in new[] { ("rtmp://a/1", "Town hall"), ("rtmp://b/2", "Product launch, overflow room") })
 		{
 			byte* item = (byte*)Module1.@new(52u);
-			Module1.flu((std.ee*)(item + 4), Text(url));
-			Module1.flu((std.ee*)(item + 28), Text(description));
+			Module1.ConstructWString((std.wstring*)(item + 4), Text(url));
+			Module1.ConstructWString((std.wstring*)(item + 28), Text(description));
 			Console.WriteLine($"live stream {new string(Module1.GetLiveStreamUrl((ZOOMSDK.IMeetingLiveStreamItemImpl*)item))}: {new string(Module1.GetUrlDescription((ZOOMSDK.IMeetingLiveStreamItemImpl*)item))}");
 		}
 

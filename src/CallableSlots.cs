@@ -128,9 +128,9 @@ internal partial class Module1
     internal static unsafe void SetImpl(it* r, mu* _Ptr) { *(int*)((ulong)r + 36uL) = (int)_Ptr; }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLocal(it* r) { return *(int*)((ulong)r + 36uL) == (int)r; }
-    internal static unsafe void InitHead(iu* r) { *(int*)r = (int)kyf((mw*)r); }
-    internal static unsafe void InitHead(iw* r) { *(int*)r = (int)kyg((mz*)r); }
-    internal static unsafe void InitHead(ix* r) { *(int*)r = (int)kyh((nc*)r); }
+    internal static unsafe void InitHead(iu* r) { *(int*)r = (int)NewHeadNode((mw*)r); }
+    internal static unsafe void InitHead(iw* r) { *(int*)r = (int)NewHeadNode((mz*)r); }
+    internal static unsafe void InitHead(ix* r) { *(int*)r = (int)NewHeadNode((nc*)r); }
     internal static unsafe void SetImpl(ja* r, ng* _Ptr) { *(int*)((ulong)r + 36uL) = (int)_Ptr; }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLocal(ja* r) { return *(int*)((ulong)r + 36uL) == (int)r; }

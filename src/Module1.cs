@@ -35,7 +35,7 @@ internal static partial class Module1
 	{
 		if (_Count > 97612893u)
 		{
-			drq();
+			ThrowBadArrayNewLength();
 		}
 		return _Count * 44u;
 	}
@@ -44,7 +44,7 @@ internal static partial class Module1
 	{
 		if (_Count > 67108863u)
 		{
-			drq();
+			ThrowBadArrayNewLength();
 		}
 		return _Count * 64u;
 	}
@@ -111,7 +111,7 @@ internal static partial class Module1
 	{
 		if (*(uint*)((byte*)tree + 4) == 97612893u)
 		{
-			hwm();
+			ThrowLengthError();
 		}
 	}
 
@@ -119,7 +119,7 @@ internal static partial class Module1
 	{
 		if (*(uint*)((byte*)tree + 4) == 97612893u)
 		{
-			hwm();
+			ThrowLengthError();
 		}
 	}
 
@@ -127,7 +127,7 @@ internal static partial class Module1
 	{
 		if (*(uint*)((byte*)tree + 4) == 67108863u)
 		{
-			hwm();
+			ThrowLengthError();
 		}
 	}
 
@@ -233,15 +233,15 @@ internal static partial class Module1
 		return (std.nc*)pair;
 	}
 
-	internal unsafe static std.ee* AsWString(std.so* _Val)
+	internal unsafe static std.wstring* AsWString(std.so* _Val)
 	{
-		return (std.ee*)_Val;
+		return (std.wstring*)_Val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsWStringDuplicate(std.ix* tree, std.rq* _Bound, std.ee* _Keyval)
+	internal unsafe static bool IsWStringDuplicate(std.ix* tree, std.rq* _Bound, std.wstring* _Keyval)
 	{
-		return *((sbyte*)_Bound + 13) == 0 && ifd(_Keyval, (std.ee*)((byte*)_Bound + 16)) >= 0;
+		return *((sbyte*)_Bound + 13) == 0 && CompareWStrings(_Keyval, (std.wstring*)((byte*)_Bound + 16)) >= 0;
 	}
 
 	internal unsafe static std.arc* InitWStringInsertResult(std.arc* result, std.rq** _Val1, bool* _Val2)
@@ -372,9 +372,9 @@ internal static partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool LessWString(std.nd* comparer, std.ee* _Left, std.ee* _Right)
+	internal unsafe static bool LessWString(std.nd* comparer, std.wstring* _Left, std.wstring* _Right)
 	{
-		return ifd(_Left, _Right) < 0;
+		return CompareWStrings(_Left, _Right) < 0;
 	}
 
 	internal unsafe static std.nb* GetWStringCompressedPair(std.ix* tree)
@@ -390,7 +390,7 @@ internal static partial class Module1
 	internal unsafe static void AllocateUrlTypeNode(std.arg* holder)
 	{
 		*(void**)((byte*)holder + 4) = null;
-		*(void**)((byte*)holder + 4) = hzp(*(std.mw**)holder, 1u);
+		*(void**)((byte*)holder + 4) = Allocate(*(std.mw**)holder, 1u);
 	}
 
 	internal unsafe static std.arg* InitUrlTypeNodeHolder(std.arg* holder, std.mw* _Al_)
@@ -403,7 +403,7 @@ internal static partial class Module1
 	internal unsafe static void AllocateStringTypeNode(std.arj* holder)
 	{
 		*(void**)((byte*)holder + 4) = null;
-		*(void**)((byte*)holder + 4) = hzq(*(std.mz**)holder, 1u);
+		*(void**)((byte*)holder + 4) = Allocate(*(std.mz**)holder, 1u);
 	}
 
 	internal unsafe static std.arj* InitStringTypeNodeHolder(std.arj* holder, std.mz* _Al_)
@@ -416,7 +416,7 @@ internal static partial class Module1
 	internal unsafe static void AllocateWStringNode(std.arm* holder)
 	{
 		*(void**)((byte*)holder + 4) = null;
-		*(void**)((byte*)holder + 4) = hzr(*(std.nc**)holder, 1u);
+		*(void**)((byte*)holder + 4) = Allocate(*(std.nc**)holder, 1u);
 	}
 
 	internal unsafe static std.arm* InitWStringNodeHolder(std.arm* holder, std.nc* _Al_)
@@ -447,9 +447,9 @@ internal static partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool WStringLess(std.ee* _Left, std.ee* _Right)
+	internal unsafe static bool WStringLess(std.wstring* _Left, std.wstring* _Right)
 	{
-		return ifd(_Left, _Right) < 0;
+		return CompareWStrings(_Left, _Right) < 0;
 	}
 
 	internal unsafe static std.rq** MoveWStringNode(std.rq** _Arg)
@@ -475,7 +475,7 @@ internal static partial class Module1
 	internal unsafe static void ConstructStringTypeValue(std.mz* _Al, std.sn* _Ptr, std.aqy* source)
 	{
 		*(int*)_Ptr = *(int*)source;
-		flu((std.ee*)((byte*)_Ptr + 4), *(int*)((byte*)source + 4));
+		ConstructWString((std.wstring*)((byte*)_Ptr + 4), *(int*)((byte*)source + 4));
 	}
 
 	internal unsafe static void AssignStringTypeNode(std.rp** _Obj, std.rp** source)
@@ -501,7 +501,7 @@ internal static partial class Module1
 	internal unsafe static void ConstructUrlTypeValue(std.mw* _Al, std.sm* _Ptr, std.ara* source)
 	{
 		*(int*)_Ptr = *(int*)source;
-		flu((std.ee*)((byte*)_Ptr + 4), *(int*)((byte*)source + 4));
+		ConstructWString((std.wstring*)((byte*)_Ptr + 4), *(int*)((byte*)source + 4));
 	}
 
 	internal unsafe static void AssignUrlTypeNode(std.ro** _Obj, std.ro** source)
@@ -532,14 +532,14 @@ internal static partial class Module1
 	internal unsafe static std.sn* CopyStringTypeValue(std.sn* target, std.aqy* _Right)
 	{
 		*(int*)target = *(int*)_Right;
-		flu((std.ee*)((byte*)target + 4), *(int*)((byte*)_Right + 4));
+		ConstructWString((std.wstring*)((byte*)target + 4), *(int*)((byte*)_Right + 4));
 		return target;
 	}
 
 	internal unsafe static std.sm* CopyUrlTypeValue(std.sm* target, std.ara* _Right)
 	{
 		*(int*)target = *(int*)_Right;
-		flu((std.ee*)((byte*)target + 4), *(int*)((byte*)_Right + 4));
+		ConstructWString((std.wstring*)((byte*)target + 4), *(int*)((byte*)_Right + 4));
 		return target;
 	}
 
@@ -708,7 +708,7 @@ internal static partial class Module1
 
 	internal unsafe static char* GetLiveStreamUrl(ZOOMSDK.IMeetingLiveStreamItemImpl* item)
 	{
-		std.ee* text = (std.ee*)((byte*)item + 4);
+		std.wstring* text = (std.wstring*)((byte*)item + 4);
 		char* result = (char*)text;
 		if (*(uint*)((byte*)text + 20) >= 8u)
 		{
@@ -719,7 +719,7 @@ internal static partial class Module1
 
 	internal unsafe static char* GetUrlDescription(ZOOMSDK.IMeetingLiveStreamItemImpl* item)
 	{
-		std.ee* text = (std.ee*)((byte*)item + 28);
+		std.wstring* text = (std.wstring*)((byte*)item + 28);
 		char* result = (char*)text;
 		if (*(uint*)((byte*)text + 20) >= 8u)
 		{

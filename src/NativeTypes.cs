@@ -3,7 +3,7 @@
 
 namespace std
 {
-	internal struct ee { }
+	internal struct wstring { }
 	internal struct eu { }
 	internal struct ev { }
 	internal struct ik { }

@@ -30,44 +30,44 @@ internal static partial class Module1
 		throw new OutOfMemoryException("no memory below 2 GB");
 	}
 
-	internal static void drq()
+	internal static void ThrowBadArrayNewLength()
 	{
 		throw new OutOfMemoryException("bad array new length");
 	}
 
-	internal static void hwm()
+	internal static void ThrowLengthError()
 	{
 		throw new InvalidOperationException("map/set too long");
 	}
 
-	internal unsafe static std.ro* hzp(std.mw* _Al, uint _Count)
+	internal unsafe static std.ro* Allocate(std.mw* _Al, uint _Count)
 	{
 		return (std.ro*)@new(CalculateCustomizedNodeBytes(_Count));
 	}
 
-	internal unsafe static std.rp* hzq(std.mz* _Al, uint _Count)
+	internal unsafe static std.rp* Allocate(std.mz* _Al, uint _Count)
 	{
 		return (std.rp*)@new(CalculateCustomizedNodeBytes(_Count));
 	}
 
-	internal unsafe static std.rq* hzr(std.nc* _Al, uint _Count)
+	internal unsafe static std.rq* Allocate(std.nc* _Al, uint _Count)
 	{
 		return (std.rq*)@new(CalculateWStringNodeBytes(_Count));
 	}
 
-	internal unsafe static std.ro* kyf(std.mw* _Al)
+	internal unsafe static std.ro* NewHeadNode(std.mw* _Al)
 	{
-		return (std.ro*)InitHeadNode(hzp(_Al, 1u));
+		return (std.ro*)InitHeadNode(Allocate(_Al, 1u));
 	}
 
-	internal unsafe static std.rp* kyg(std.mz* _Al)
+	internal unsafe static std.rp* NewHeadNode(std.mz* _Al)
 	{
-		return (std.rp*)InitHeadNode(hzq(_Al, 1u));
+		return (std.rp*)InitHeadNode(Allocate(_Al, 1u));
 	}
 
-	internal unsafe static std.rq* kyh(std.nc* _Al)
+	internal unsafe static std.rq* NewHeadNode(std.nc* _Al)
 	{
-		return (std.rq*)InitHeadNode(hzr(_Al, 1u));
+		return (std.rq*)InitHeadNode(Allocate(_Al, 1u));
 	}
 
 	// left, parent and right at 0, 4 and 8 point at the head itself; black at +12, nil at +13
@@ -82,7 +82,7 @@ internal static partial class Module1
 	}
 
 	// a wstring: 8 wchar_t inline, or a pointer to them at 0 once the capacity at +20 is 8 or more; the size at +16
-	internal unsafe static int ifd(std.ee* _Left, std.ee* _Right)
+	internal unsafe static int CompareWStrings(std.wstring* _Left, std.wstring* _Right)
 	{
 		uint leftSize = *(uint*)((byte*)_Left + 16);
 		uint rightSize = *(uint*)((byte*)_Right + 16);
@@ -94,12 +94,12 @@ internal static partial class Module1
 		return leftSize < rightSize ? -1 : leftSize > rightSize ? 1 : 0;
 	}
 
-	private unsafe static char* WStringChars(std.ee* text)
+	private unsafe static char* WStringChars(std.wstring* text)
 	{
 		return *(uint*)((byte*)text + 20) >= 8u ? *(char**)text : (char*)text;
 	}
 
-	internal unsafe static std.ee* flu(std.ee* _Ptr, int _Text)
+	internal unsafe static std.wstring* ConstructWString(std.wstring* _Ptr, int _Text)
 	{
 		char* source = (char*)_Text;
 		uint size = 0u;

@@ -17,7 +17,7 @@ public unsafe class ContainerNodeTests
 		std.ro* node = *(std.ro**)((byte*)holder + 4);
 		Module1.ConstructUrlTypeValue(Module1.GetUrlTypeAllocator(tree), (std.sm*)((byte*)node + 16), source);
 		Assert.Equal(2, *(int*)Module1.UrlTypeOfNodeValue((std.sm*)((byte*)node + 16)));
-		Assert.Equal("https://example.org/join", Native.Read((std.ee*)((byte*)node + 20)));
+		Assert.Equal("https://example.org/join", Native.Read((std.wstring*)((byte*)node + 20)));
 		Assert.False(Module1.IsUrlTypeDuplicate(tree, head, Module1.AsUrlType(source)));
 
 		std.ro* inserted = Module1.ReleaseUrlTypeNodeHolder(holder);
@@ -49,7 +49,7 @@ public unsafe class ContainerNodeTests
 		std.rp* node = *(std.rp**)((byte*)holder + 4);
 		Module1.ConstructStringTypeValue(Module1.GetStringTypeAllocator(tree), (std.sn*)((byte*)node + 16), source);
 		Assert.Equal(5, *(int*)Module1.StringTypeOfNodeValue((std.sn*)((byte*)node + 16)));
-		Assert.Equal("Join", Native.Read((std.ee*)((byte*)node + 20)));
+		Assert.Equal("Join", Native.Read((std.wstring*)((byte*)node + 20)));
 		Assert.False(Module1.IsStringTypeDuplicate(tree, (std.rp*)*(int*)tree, Module1.AsStringType(source)));
 
 		bool isNew = true;
@@ -67,7 +67,7 @@ public unsafe class ContainerNodeTests
 		std.arm* holder = Module1.InitWStringNodeHolder((std.arm*)Native.Block(16u), Module1.GetWStringAllocator(tree));
 		Module1.AllocateWStringNode(holder);
 		std.rq* node = *(std.rq**)((byte*)holder + 4);
-		Module1.flu((std.ee*)((byte*)node + 16), Native.Text("beta"));
+		Module1.ConstructWString((std.wstring*)((byte*)node + 16), Native.Text("beta"));
 		Assert.False(Module1.IsWStringDuplicate(tree, (std.rq*)*(int*)tree, Native.WString("beta")));
 		Assert.True(Module1.IsWStringDuplicate(tree, node, Native.WString("beta")));
 		Assert.False(Module1.IsWStringDuplicate(tree, node, Native.WString("alpha")));
@@ -131,8 +131,8 @@ public unsafe class ContainerNodeTests
 		Assert.True(Module1.LessWString(null, Native.WString("abc"), Native.WString("abd")));
 		Assert.False(Module1.WStringLess(Native.WString("abd"), Native.WString("abc")));
 		Assert.True(Module1.WStringLess(Native.WString("ab"), Native.WString("abc")));
-		Assert.Equal(1, Module1.ifd(Native.WString("abcdefgh"), Native.WString("abcdefg")));
-		Assert.Equal(0, Module1.ifd(Native.WString("abcdefghij"), Native.WString("abcdefghij")));
+		Assert.Equal(1, Module1.CompareWStrings(Native.WString("abcdefgh"), Native.WString("abcdefg")));
+		Assert.Equal(0, Module1.CompareWStrings(Native.WString("abcdefghij"), Native.WString("abcdefghij")));
 	}
 
 	[Fact]
@@ -140,7 +140,7 @@ public unsafe class ContainerNodeTests
 	{
 		std.aqy* source = (std.aqy*)Native.Block(8u);
 		byte* value = Native.Block(28u);
-		std.ee* text = (std.ee*)(value + 4);
+		std.wstring* text = (std.wstring*)(value + 4);
 		*(int*)((byte*)source + 4) = Native.Text("1234567");
 		Module1.CopyStringTypeValue((std.sn*)value, source);
 		Assert.Equal('1', *(char*)text);

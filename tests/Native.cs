@@ -20,12 +20,12 @@ internal unsafe static class Native
 		return (int)chars;
 	}
 
-	internal static std.ee* WString(string text)
+	internal static std.wstring* WString(string text)
 	{
-		return Module1.flu((std.ee*)Block(24u), Text(text));
+		return Module1.ConstructWString((std.wstring*)Block(24u), Text(text));
 	}
 
-	internal static string Read(std.ee* text)
+	internal static string Read(std.wstring* text)
 	{
 		return new string(*(uint*)((byte*)text + 20) >= 8u ? *(char**)text : (char*)text);
 	}

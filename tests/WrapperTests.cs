@@ -6,8 +6,8 @@ public unsafe class WrapperTests
 	public void LiveStreamItemGivesItsUrlInlineAndItsDescriptionFromTheHeap()
 	{
 		byte* item = Native.Block(52u);
-		Module1.flu((std.ee*)(item + 4), Native.Text("rtmp://"));
-		Module1.flu((std.ee*)(item + 28), Native.Text("Weekly all-hands stream"));
+		Module1.ConstructWString((std.wstring*)(item + 4), Native.Text("rtmp://"));
+		Module1.ConstructWString((std.wstring*)(item + 28), Native.Text("Weekly all-hands stream"));
 		Assert.Equal("rtmp://", new string(Module1.GetLiveStreamUrl((ZOOMSDK.IMeetingLiveStreamItemImpl*)item)));
 		Assert.Equal((nint)(item + 4), (nint)Module1.GetLiveStreamUrl((ZOOMSDK.IMeetingLiveStreamItemImpl*)item));
 		Assert.Equal("Weekly all-hands stream", new string(Module1.GetUrlDescription((ZOOMSDK.IMeetingLiveStreamItemImpl*)item)));
