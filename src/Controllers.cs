@@ -1,109 +1,111 @@
 // The SDK controller that each wrapper holds: asked of its owner's SDK object, with the wrapper set as its event sink.
+using ZOOMSDK;
+
 internal static partial class Module1
 {
 	internal unsafe static void* SetControllerEvent(void* controller, void* pEvent)
 	{
-		ZOOMSDK.SDK.SetEvent(controller, pEvent);
+		SDK.SetEvent(controller, pEvent);
 		return controller;
 	}
 
-	internal unsafe static void* hvp(ZOOMSDK.ICameraControllerEvent* pEvent, ZOOMSDK.IMeetingVideoControllerWrap* pOwner)
+	internal unsafe static void* HookSdkController(ICameraControllerEvent* pEvent, IMeetingVideoControllerWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetCameraController(*(void**)((byte*)pOwner + 472)), pEvent);
+		return SetControllerEvent(SDK.GetCameraController(*(void**)((byte*)pOwner + 472)), pEvent);
 	}
 
-	internal unsafe static void* iqi(ZOOMSDK.IMeetingLiveStreamCtrlEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IMeetingLiveStreamCtrlEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetMeetingLiveStreamController(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetMeetingLiveStreamController(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* ixf(ZOOMSDK.IMeetingWebinarCtrlEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IMeetingWebinarCtrlEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetMeetingWebinarController(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetMeetingWebinarController(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* ikq(ZOOMSDK.IClosedCaptionControllerEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IClosedCaptionControllerEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetMeetingClosedCaptionController(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetMeetingClosedCaptionController(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* ixr(IZoomRealNameAuthMeetingEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IZoomRealNameAuthMeetingEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetMeetingRealNameAuthHelper(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetMeetingRealNameAuthHelper(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* ipc(ZOOMSDK.IMeetingInterpretationControllerEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IMeetingInterpretationControllerEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetMeetingInterpretationController(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetMeetingInterpretationController(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* iop(ZOOMSDK.IEmojiReactionControllerEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IEmojiReactionControllerEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetMeetingEmojiReactionController(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetMeetingEmojiReactionController(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* iid(ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* GetSdkAANController(IMeetingServiceWrap* pOwner)
 	{
-		return ZOOMSDK.SDK.GetMeetingAANController(GetMeetingService(pOwner));
+		return SDK.GetMeetingAANController(GetMeetingService(pOwner));
 	}
 
-	internal unsafe static void* iiw(ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* GetSdkRawArchivingController(IMeetingServiceWrap* pOwner)
 	{
-		return ZOOMSDK.SDK.GetMeetingRawArchivingController(GetMeetingService(pOwner));
+		return SDK.GetMeetingRawArchivingController(GetMeetingService(pOwner));
 	}
 
-	internal unsafe static void* iig(ZOOMSDK.IMeetingReminderEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IMeetingReminderEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetMeetingReminderController(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetMeetingReminderController(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* iii(ZOOMSDK.IMeetingSmartSummaryControllerEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IMeetingSmartSummaryControllerEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetMeetingSmartSummaryController(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetMeetingSmartSummaryController(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* iln(ZOOMSDK.IMeetingConfigurationEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IMeetingConfigurationEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetMeetingConfiguration(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetMeetingConfiguration(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* iuh(ZOOMSDK.IMeetingUIControllerEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IMeetingUIControllerEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetUIController(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetUIController(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* iiz(ZOOMSDK.IMeetingAnnotationSupportEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IMeetingAnnotationSupportEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetAnnotationController(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetAnnotationController(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* ivp(ZOOMSDK.IMeetingVideoCtrlEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IMeetingVideoCtrlEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetVideoController(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetVideoController(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* isn(ZOOMSDK.IMeetingRemoteCtrlEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IMeetingRemoteCtrlEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetRemoteController(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetRemoteController(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* ita(ZOOMSDK.IMeetingShareCtrlEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IMeetingShareCtrlEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetShareController(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetShareController(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* ijr(ZOOMSDK.IMeetingAudioCtrlEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IMeetingAudioCtrlEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetAudioController(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetAudioController(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* isa(ZOOMSDK.IMeetingRecordingCtrlEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IMeetingRecordingCtrlEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetRecordingController(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetRecordingController(GetMeetingService(pOwner)), pEvent);
 	}
 
-	internal unsafe static void* ika(ZOOMSDK.IMeetingChatCtrlEvent* pEvent, ZOOMSDK.IMeetingServiceWrap* pOwner)
+	internal unsafe static void* HookSdkController(IMeetingChatCtrlEvent* pEvent, IMeetingServiceWrap* pOwner)
 	{
-		return SetControllerEvent(ZOOMSDK.SDK.GetChatController(GetMeetingService(pOwner)), pEvent);
+		return SetControllerEvent(SDK.GetChatController(GetMeetingService(pOwner)), pEvent);
 	}
 }

@@ -765,7 +765,7 @@ internal static partial class Module1
 
 	internal unsafe static void InitCameraController(ZOOMSDK.ICameraControllerWrap* wrap, ZOOMSDK.IMeetingVideoControllerWrap* pOwner)
 	{
-		*(void**)((byte*)wrap + 48) = hvp((ZOOMSDK.ICameraControllerEvent*)wrap, pOwner);
+		*(void**)((byte*)wrap + 48) = HookSdkController((ZOOMSDK.ICameraControllerEvent*)wrap, pOwner);
 	}
 
 	internal unsafe static ZOOMSDK.ICameraControllerWrap* GetCameraController(ZOOMSDK.IMeetingVideoControllerWrap* owner)
@@ -773,7 +773,7 @@ internal static partial class Module1
 		ZOOMSDK.ICameraControllerWrap* camera = (ZOOMSDK.ICameraControllerWrap*)((byte*)owner + 8);
 		if (*(void**)((byte*)owner + 472) != null)
 		{
-			*(void**)((byte*)camera + 48) = hvp((ZOOMSDK.ICameraControllerEvent*)camera, owner);
+			*(void**)((byte*)camera + 48) = HookSdkController((ZOOMSDK.ICameraControllerEvent*)camera, owner);
 		}
 		return camera;
 	}
@@ -800,52 +800,52 @@ internal static partial class Module1
 
 	internal unsafe static void InitLiveStreamController(ZOOMSDK.IMeetingLiveStreamControllerWrap* wrap, ZOOMSDK.IMeetingServiceWrap* pOwner)
 	{
-		*(void**)((byte*)wrap + 248) = iqi((ZOOMSDK.IMeetingLiveStreamCtrlEvent*)wrap, pOwner);
+		*(void**)((byte*)wrap + 248) = HookSdkController((ZOOMSDK.IMeetingLiveStreamCtrlEvent*)wrap, pOwner);
 	}
 
 	internal unsafe static void InitWebinarController(ZOOMSDK.IMeetingWebinarControllerWrap* wrap, ZOOMSDK.IMeetingServiceWrap* pOwner)
 	{
-		*(void**)((byte*)wrap + 528) = ixf((ZOOMSDK.IMeetingWebinarCtrlEvent*)wrap, pOwner);
+		*(void**)((byte*)wrap + 528) = HookSdkController((ZOOMSDK.IMeetingWebinarCtrlEvent*)wrap, pOwner);
 	}
 
 	internal unsafe static void InitClosedCaptionController(ZOOMSDK.IClosedCaptionControllerWrap* wrap, ZOOMSDK.IMeetingServiceWrap* pOwner)
 	{
-		*(void**)((byte*)wrap + 408) = ikq((ZOOMSDK.IClosedCaptionControllerEvent*)wrap, pOwner);
+		*(void**)((byte*)wrap + 408) = HookSdkController((ZOOMSDK.IClosedCaptionControllerEvent*)wrap, pOwner);
 	}
 
 	internal unsafe static void InitRealNameAuthHelper(ZOOMSDK.IZoomRealNameAuthMeetingHelperWrap* wrap, ZOOMSDK.IMeetingServiceWrap* pOwner)
 	{
-		*(void**)((byte*)wrap + 128) = ixr((IZoomRealNameAuthMeetingEvent*)wrap, pOwner);
+		*(void**)((byte*)wrap + 128) = HookSdkController((IZoomRealNameAuthMeetingEvent*)wrap, pOwner);
 	}
 
 	internal unsafe static void InitInterpretationController(ZOOMSDK.IMeetingInterpretationControllerWrap* wrap, ZOOMSDK.IMeetingServiceWrap* pOwner)
 	{
-		*(void**)((byte*)wrap + 328) = ipc((ZOOMSDK.IMeetingInterpretationControllerEvent*)wrap, pOwner);
+		*(void**)((byte*)wrap + 328) = HookSdkController((ZOOMSDK.IMeetingInterpretationControllerEvent*)wrap, pOwner);
 	}
 
 	internal unsafe static void InitEmojiReactionController(ZOOMSDK.IEmojiReactionControllerWrap* wrap, ZOOMSDK.IMeetingServiceWrap* pOwner)
 	{
-		*(void**)((byte*)wrap + 168) = iop((ZOOMSDK.IEmojiReactionControllerEvent*)wrap, pOwner);
+		*(void**)((byte*)wrap + 168) = HookSdkController((ZOOMSDK.IEmojiReactionControllerEvent*)wrap, pOwner);
 	}
 
 	internal unsafe static void InitAANController(ZOOMSDK.IMeetingAANControllerWrap* wrap, ZOOMSDK.IMeetingServiceWrap* pOwner)
 	{
-		*(void**)((byte*)wrap + 4) = iid(pOwner);
+		*(void**)((byte*)wrap + 4) = GetSdkAANController(pOwner);
 	}
 
 	internal unsafe static void InitRawArchivingController(ZOOMSDK.IMeetingRawArchivingControllerWrap* wrap, ZOOMSDK.IMeetingServiceWrap* pOwner)
 	{
-		*(void**)((byte*)wrap + 4) = iiw(pOwner);
+		*(void**)((byte*)wrap + 4) = GetSdkRawArchivingController(pOwner);
 	}
 
 	internal unsafe static void InitReminderController(ZOOMSDK.IMeetingReminderControllerWrap* wrap, ZOOMSDK.IMeetingServiceWrap* pOwner)
 	{
-		*(void**)((byte*)wrap + 48) = iig((ZOOMSDK.IMeetingReminderEvent*)wrap, pOwner);
+		*(void**)((byte*)wrap + 48) = HookSdkController((ZOOMSDK.IMeetingReminderEvent*)wrap, pOwner);
 	}
 
 	internal unsafe static void InitSmartSummaryController(ZOOMSDK.IMeetingSmartSummaryControllerWrap* wrap, ZOOMSDK.IMeetingServiceWrap* pOwner)
 	{
-		*(void**)((byte*)wrap + 168) = iii((ZOOMSDK.IMeetingSmartSummaryControllerEvent*)wrap, pOwner);
+		*(void**)((byte*)wrap + 168) = HookSdkController((ZOOMSDK.IMeetingSmartSummaryControllerEvent*)wrap, pOwner);
 	}
 
 	internal unsafe static ZOOMSDK.IMeetingConfigurationWrap* GetMeetingConfiguration(ZOOMSDK.IMeetingServiceWrap* service)
@@ -853,7 +853,7 @@ internal static partial class Module1
 		ZOOMSDK.IMeetingConfigurationWrap* configuration = (ZOOMSDK.IMeetingConfigurationWrap*)((byte*)service + 8);
 		if (*(void**)((byte*)service + 6040) != null)
 		{
-			*(void**)((byte*)configuration + 368) = iln((ZOOMSDK.IMeetingConfigurationEvent*)configuration, service);
+			*(void**)((byte*)configuration + 368) = HookSdkController((ZOOMSDK.IMeetingConfigurationEvent*)configuration, service);
 		}
 		return configuration;
 	}
@@ -863,7 +863,7 @@ internal static partial class Module1
 		ZOOMSDK.IMeetingUIControllerWrap* controller = (ZOOMSDK.IMeetingUIControllerWrap*)((byte*)service + 384);
 		if (*(void**)((byte*)service + 6040) != null)
 		{
-			*(void**)((byte*)controller + 408) = iuh((ZOOMSDK.IMeetingUIControllerEvent*)controller, service);
+			*(void**)((byte*)controller + 408) = HookSdkController((ZOOMSDK.IMeetingUIControllerEvent*)controller, service);
 		}
 		return controller;
 	}
@@ -873,7 +873,7 @@ internal static partial class Module1
 		ZOOMSDK.IAnnotationControllerWrap* controller = (ZOOMSDK.IAnnotationControllerWrap*)((byte*)service + 800);
 		if (*(void**)((byte*)service + 6040) != null)
 		{
-			*(void**)((byte*)controller + 144) = iiz((ZOOMSDK.IMeetingAnnotationSupportEvent*)controller, service);
+			*(void**)((byte*)controller + 144) = HookSdkController((ZOOMSDK.IMeetingAnnotationSupportEvent*)controller, service);
 		}
 		return controller;
 	}
@@ -883,7 +883,7 @@ internal static partial class Module1
 		ZOOMSDK.IMeetingVideoControllerWrap* controller = (ZOOMSDK.IMeetingVideoControllerWrap*)((byte*)service + 952);
 		if (*(void**)((byte*)service + 6040) != null)
 		{
-			*(void**)((byte*)controller + 472) = ivp((ZOOMSDK.IMeetingVideoCtrlEvent*)controller, service);
+			*(void**)((byte*)controller + 472) = HookSdkController((ZOOMSDK.IMeetingVideoCtrlEvent*)controller, service);
 		}
 		return controller;
 	}
@@ -893,7 +893,7 @@ internal static partial class Module1
 		ZOOMSDK.IMeetingRemoteControllerWrap* controller = (ZOOMSDK.IMeetingRemoteControllerWrap*)((byte*)service + 1432);
 		if (*(void**)((byte*)service + 6040) != null)
 		{
-			*(void**)((byte*)controller + 88) = isn((ZOOMSDK.IMeetingRemoteCtrlEvent*)controller, service);
+			*(void**)((byte*)controller + 88) = HookSdkController((ZOOMSDK.IMeetingRemoteCtrlEvent*)controller, service);
 		}
 		return controller;
 	}
@@ -903,7 +903,7 @@ internal static partial class Module1
 		ZOOMSDK.IMeetingShareControllerWrap* controller = (ZOOMSDK.IMeetingShareControllerWrap*)((byte*)service + 1528);
 		if (*(void**)((byte*)service + 6040) != null)
 		{
-			*(void**)((byte*)controller + 288) = ita((ZOOMSDK.IMeetingShareCtrlEvent*)controller, service);
+			*(void**)((byte*)controller + 288) = HookSdkController((ZOOMSDK.IMeetingShareCtrlEvent*)controller, service);
 		}
 		return controller;
 	}
@@ -913,7 +913,7 @@ internal static partial class Module1
 		ZOOMSDK.IMeetingAudioControllerWrap* controller = (ZOOMSDK.IMeetingAudioControllerWrap*)((byte*)service + 1824);
 		if (*(void**)((byte*)service + 6040) != null)
 		{
-			*(void**)((byte*)controller + 128) = ijr((ZOOMSDK.IMeetingAudioCtrlEvent*)controller, service);
+			*(void**)((byte*)controller + 128) = HookSdkController((ZOOMSDK.IMeetingAudioCtrlEvent*)controller, service);
 		}
 		return controller;
 	}
@@ -923,7 +923,7 @@ internal static partial class Module1
 		ZOOMSDK.IMeetingRecordingControllerWrap* controller = (ZOOMSDK.IMeetingRecordingControllerWrap*)((byte*)service + 1960);
 		if (*(void**)((byte*)service + 6040) != null)
 		{
-			*(void**)((byte*)controller + 368) = isa((ZOOMSDK.IMeetingRecordingCtrlEvent*)controller, service);
+			*(void**)((byte*)controller + 368) = HookSdkController((ZOOMSDK.IMeetingRecordingCtrlEvent*)controller, service);
 		}
 		return controller;
 	}
@@ -933,7 +933,7 @@ internal static partial class Module1
 		ZOOMSDK.IMeetingChatControllerWrap* controller = (ZOOMSDK.IMeetingChatControllerWrap*)((byte*)service + 2336);
 		if (*(void**)((byte*)service + 6040) != null)
 		{
-			*(void**)((byte*)controller + 168) = ika((ZOOMSDK.IMeetingChatCtrlEvent*)controller, service);
+			*(void**)((byte*)controller + 168) = HookSdkController((ZOOMSDK.IMeetingChatCtrlEvent*)controller, service);
 		}
 		return controller;
 	}
